@@ -9,7 +9,7 @@ internal sealed class _SmallBasicProgram
   ///<summary>
   /// Represents the entry point of the application.
   ///</summary>
-  internal static void _Main() 
+  internal static void Main() 
   {
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
     // The condition is always true, so the lines after this loop never run.

@@ -13,7 +13,7 @@ internal sealed class _SmallBasicProgram
   {
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
     // The condition is always true, so the lines after this loop never run.
-    while (Primitive.ConvertToBoolean((Primitive)"True")) 
+    while (Primitive.ConvertToBoolean("True")) 
     {
       SmallBasicEV3Extension.Sensor.SetMode(1, 0);
       // Busy-waits with no delay until port 1 reads 25 percent or less; a reading of exactly 25
